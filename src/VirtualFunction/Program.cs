@@ -6,8 +6,8 @@ namespace VirtualFunction
     {
         static void Main(string[] args)
         {
-            SubClass d = new SubClass();
-            d.CallFunc();
+            SubClass subClass = new SubClass();
+            subClass.CallFunc();
             Console.ReadKey();
         }
     }
