@@ -6,8 +6,8 @@ namespace VirtualFunction
     {
         static void Main(string[] args)
         {
-            SubClass subClass = new SubClass();
-            subClass.CallFunc();
+            SubClass d = new SubClass();
+            d.CallFunc();
             Console.ReadKey();
         }
     }
